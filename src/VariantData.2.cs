@@ -452,7 +452,7 @@ namespace IxleVex
 				{
 					materials = new (int, string)[]
 					{
-						(2, "Corrupted"),
+						(2, "Neverdie"),
 					},
 				};
 

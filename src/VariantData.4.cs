@@ -399,6 +399,7 @@ namespace IxleVex
                     }
                 };
             }
+            internal static readonly VariantDefs.Variant[] all;
             /// <summary>
             /// Each item table is a list of pairs: an item name string and a stack count. Almost
             /// every table includes GreenHealthbar with a count of 1. The one exception is
