@@ -1,37 +1,17 @@
-using BepInEx.Logging;
-using System;
 using System.Collections.Generic;
-using System.IO;
 using System.Linq;
 using UnityEngine;
 using VAPI;
 using Xunit;
 using static IxleVex.VariantDefs;
 
-[assembly: CollectionBehavior(DisableTestParallelization = true)]
-
 namespace IxleVex.Tests {
+    [Collection("Plugin")]
     public class VariantDefsTests {
-        public VariantDefsTests() {
-            Log.Init(new ManualLogSource(Main.PluginName));
-        }
-
         private static Variant Entry(VariantItems inventory = null, Visual visual = null) =>
             new Variant("VELREZO_Test", "BeetleBody", "VELREZO_VARIANT_TEST", NameType.Prefix, Tier.Common, 1f) { inventory = inventory, visual = visual };
 
         private static Material Blank(string name) => new Material { name = name };
-
-        internal static string Logged(Action action) {
-            TextWriter console = Console.Out;
-            var log = new StringWriter();
-            Console.SetOut(log);
-            try {
-                action();
-            } finally {
-                Console.SetOut(console);
-            }
-            return log.ToString();
-        }
 
         [Fact]
         public void BuildsADefForEveryTableEntry() {
@@ -115,7 +95,7 @@ namespace IxleVex.Tests {
             var visual = new Visual { materials = new[] { (1, "Gone"), (3, "Primal") }, lights = new[] { (0, new Color(0.5f, 0.5f, 0.5f)) } };
             CharacterVariantVisualModifier modifier = null;
 
-            string log = Logged(() => modifier = Build(Entry(visual: visual), materials).visualModifier);
+            string log = PluginFixture.Logged(() => modifier = Build(Entry(visual: visual), materials).visualModifier);
 
             Assert.Contains("[Warning: IxleVex] Missing material Gone", log);
             var kept = Assert.Single(modifier.materialReplacements);
