@@ -29,7 +29,7 @@ namespace IxleVex {
 				GrandparentLucidMat = new("mdlGrandparent", 4, BossLucidMat),
 				GrandparentPrimalMat = new("mdlGrandparent", 1, BossPrimalMat),
 				GrandparentWardingMat = new("mdlGrandparent", 6, BossWardingMat),
-				GrovetenderButcheringMat = new("mdlGrandparent", 0, BossButcheringMat),
+				GrovetenderButcheringMat = new("mdlGrovetender", 0, BossButcheringMat),
 				GrovetenderTaintedMat = new("mdlGrovetender", 1, BossTaintedMat),
 				GrovetenderWardingMat = new("mdlGrovetender", 4, BossWardingMat),
 				ImpOverlordHavocMat = new("mdlImpBoss", 1, BossHavocMat),
