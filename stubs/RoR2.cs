@@ -33,7 +33,7 @@ namespace RoR2 {
     }
 
     public static class DLC1Content {
-        // VariantData.2.cs names this type in a using line and nothing in it.
+        // VariantData.Monsters.cs names this type in a using line and nothing in it.
         public static class Elites {
         }
     }
