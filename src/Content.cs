@@ -14,7 +14,7 @@ using VAPI;
 
 namespace IxleVex {
     internal sealed class Content : IContentPackProvider {
-        public string identifier => "com.VELREZO.IxleVex";
+        public string identifier => Main.PluginGUID;
 
         private readonly ContentPack contentPack = new ContentPack();
 
@@ -100,7 +100,7 @@ namespace IxleVex {
             // that is saved as soon as it is created.
             AddPack("VELREZO_PACK_MONSTERS", "icon.png", VariantData.Monsters.all, monsterMaterials, Main.Instance.Config);
             AddPack("VELREZO_PACK_BOSSES", "iconBosses.png", VariantData.Bosses.all, bossMaterials,
-                new ConfigFile(Path.Combine(Paths.ConfigPath, "com.VELREZO.IxleVex.Bosses.cfg"), true));
+                new ConfigFile(Path.Combine(Paths.ConfigPath, Main.PluginGUID + ".Bosses.cfg"), true));
             args.ReportProgress(1f);
             yield break;
         }
